@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 
 namespace PalroSelector
@@ -19,6 +20,11 @@ namespace PalroSelector
         {
             // Filled at load time from the assembly's product name.
             lblOSSDescription.Text = "「" + Application.ProductName + "」が利用するオープンソースソフトウェアは、以下の通りです。";
+            // ライセンス文はライブラリのリソースから読む
+            using (StreamReader sr = new StreamReader(typeof(AppInformationForm).Assembly.GetManifestResourceStream("PalroSelector.OSSLicense.txt")))
+            {
+                txtOSSLicense.Lines = sr.ReadToEnd().Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
+            }
         }
     }
 }

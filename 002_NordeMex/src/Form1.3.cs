@@ -657,7 +657,7 @@ namespace NordeMex
             this.lblEvent1_3.TabIndex = 26;
             this.lblEvent1_3.Text = "リズムゲーム";
             this.lblEvent1_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblEvent1_3.Click += new System.EventHandler(this.lblEvent1_3_Click_1);
+            this.lblEvent1_3.Click += new System.EventHandler(this.lblEvent1_3_Click);
             this.lblEvent1_3.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblDate1_MouseClick);
             this.lblEvent1_3.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.lblDate_MouseDoubleClick);
             // 
@@ -675,7 +675,7 @@ namespace NordeMex
             this.lblEvent1_2.TabIndex = 25;
             this.lblEvent1_2.Text = "食べ物マルバツクイズ";
             this.lblEvent1_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblEvent1_2.Click += new System.EventHandler(this.lblEvent1_2_Click_1);
+            this.lblEvent1_2.Click += new System.EventHandler(this.lblEvent1_2_Click);
             this.lblEvent1_2.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblDate1_MouseClick);
             this.lblEvent1_2.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.lblDate_MouseDoubleClick);
             // 
@@ -693,7 +693,7 @@ namespace NordeMex
             this.lblEvent1_1.TabIndex = 24;
             this.lblEvent1_1.Text = "幸せなら手をたたこう";
             this.lblEvent1_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblEvent1_1.Click += new System.EventHandler(this.lblEvent1_1_Click_1);
+            this.lblEvent1_1.Click += new System.EventHandler(this.lblEvent1_1_Click);
             this.lblEvent1_1.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblDate1_MouseClick);
             this.lblEvent1_1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.lblDate_MouseDoubleClick);
             // 
@@ -995,7 +995,7 @@ namespace NordeMex
             this.lblBGL1.Name = "lblBGL1";
             this.lblBGL1.Size = new System.Drawing.Size(909, 36);
             this.lblBGL1.TabIndex = 9;
-            this.lblBGL1.Click += new System.EventHandler(this.lblBGL1_Click);
+            this.lblBGL1.Click += new System.EventHandler(this.lblDate1_Click);
             this.lblBGL1.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblDate1_MouseClick);
             this.lblBGL1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.lblDate_MouseDoubleClick);
             // 

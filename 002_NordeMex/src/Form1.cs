@@ -12,12 +12,21 @@ using System.Collections.Generic;
 using System.Net.Http;
 using PalroSelector;
 using System.Drawing.Imaging;
+using System.ComponentModel;
+using System.Drawing.Printing;
+using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
 
 namespace NordeMex
 {   
     public partial class Form1 : Form
     {
         public static UdpClient cli;
+        //PALROのランチャー(UDP)、このPC(UDP)、起動したアプリケーション(TCP)のポート番号
+        public const int targetport = 50070;
+        public const int selfport = 50071;
+        public const int targetportApp = 50072;
         
         public static ArrayList arrip;
         public static string tgtip;
@@ -32,13 +41,13 @@ namespace NordeMex
         public static bool bEnableSelectDance;
 
         private const string strTitle = " － PALRO レクリエーション設定";
-        public static ClipEntry clip;
+        public ClipEntry clip;
         public static ArrayList arrContents;
-        public static ArrayList arrScenario;
+        public ArrayList arrScenario;
         public static ArrayList arrScenarioOrg;
         private XmlDocument domSce;
-        public static int selidx;
-        public static int dispWeek;
+        public int selidx;
+        public int dispWeek;
         private Hashtable htTitlespk;
         private Hashtable htHabitter;
         private Hashtable htAppkind;
@@ -70,6 +79,11 @@ namespace NordeMex
 
         private bool m_bPrint = false;
         public static long[] longarrVersion;
+        //PALROから受け取ったコンテンツ一覧、1日ごとの内容、特別な日のXML
+        private string sContentsXML = string.Empty;
+        private string sScenarioXML = string.Empty;
+        private string sSpecialDayXML = string.Empty;
+        private readonly string[] strMonth = { "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12" };
 
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Button btnPrevWeek;
@@ -179,7 +193,6 @@ namespace NordeMex
             InitializeComponent();
 
             WindowState = FormWindowState.Minimized;
-            ShowInTaskbar = false;
             clip = new ClipEntry(false);
             arrContents = new ArrayList();
             arrScenario = new ArrayList();
@@ -344,6 +357,7 @@ namespace NordeMex
 
         private void btnSend_Click(object sender, EventArgs e)
         {
+            SendToPalro(true);
             Close();
         }
 
@@ -838,7 +852,6 @@ namespace NordeMex
             }
         }
 
-        delegate void SetLogoImageDelegate();
         private void SetLogoImage()
         {
             // This can be called from a thread other than the UI thread, so it marshals itself
@@ -903,6 +916,298 @@ namespace NordeMex
                 return;
             }
             btnPaste_Click(sender, e);
+        }
+
+        /// <summary>
+        /// 公開されている最新バージョン(a.b.c)を調べ、今のバージョンより新しければ、
+        /// 終了して更新するか尋ねる。true を返すと起動を中止する。取得できないときは
+        /// そのまま起動する。
+        /// </summary>
+        private async Task<bool> callback_CheckVersion()
+        {
+            string strNewVersion;
+            int iCompare = 0;
+            try
+            {
+                using (HttpClient client = new HttpClient())
+                {
+                    client.Timeout = TimeSpan.FromSeconds(10);
+                    strNewVersion = (await client.GetStringAsync(Properties.Settings.Default.VersionCheckURL)).Trim();
+                }
+                string[] arrNewVersion = strNewVersion.Split('.');
+                for (int i = 0; i < 3 && 0 == iCompare; i++)
+                {
+                    iCompare = Int64.Parse(arrNewVersion[i]).CompareTo(longarrVersion[i]);
+                }
+            }
+            catch (Exception E)
+            {
+                Console.WriteLine("callback_CheckVersion. Exception=[{0}]", E.Message);
+                return false;
+            }
+            if (0 < iCompare &&
+                DialogResult.Yes == MessageBox.Show("新しいバージョン " + strNewVersion + " が公開されています。終了して更新しますか？",
+                                                    this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question))
+            {
+                Close();
+                return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// PalroSelector がアプリケーションを起動した後、作業スレッドから呼ぶ。
+        /// PALROからモデル、コンテンツ一覧、1日ごとの内容、特別な日、ショートレクを受け取り、
+        /// カレンダーを作る。受け取れなかったとき、データが使えないときは bIsErrorData。
+        /// </summary>
+        private void callbackmethod(string strIP)
+        {
+            try
+            {
+                bIsAccademic = ("ACADEMIC" == RequestPalro(strIP, "GET_MODEL"));
+                sContentsXML = RequestPalro(strIP, "GET_CONTENTS");
+                sScenarioXML = RequestPalro(strIP, "GET_SCENARIO");
+                sSpecialDayXML = RequestPalro(strIP, "GET_SPECIALDAY");
+                // 次のコンテンツ番号,コンテンツ1,コンテンツ2,コンテンツ3。ショートレクの無いPALROは空
+                string[] arsShortRec = RequestPalro(strIP, "GET_SHORTREC_LIST").Split(',');
+                if (arsShortRec.Length == 1 + m_ShortRecSourceInfo.arsContents.Length)
+                {
+                    m_ShortRecSourceInfo.iNextContent = int.Parse(arsShortRec[0]);
+                    Array.Copy(arsShortRec, 1, m_ShortRecSourceInfo.arsContents, 0, m_ShortRecSourceInfo.arsContents.Length);
+                    m_ShortRecInfo.iNextContent = m_ShortRecSourceInfo.iNextContent;
+                    m_ShortRecSourceInfo.arsContents.CopyTo(m_ShortRecInfo.arsContents, 0);
+                    m_bIsEnableShortRec = true;
+                }
+                if (-1 == SetupData())
+                {
+                    bIsErrorData = true;
+                }
+            }
+            catch (Exception E)
+            {
+                bIsErrorData = true;
+                Console.WriteLine("callbackmethod. Exception=[{0}]", E.Message);
+            }
+            update_dgvMainList();
+        }
+
+        /// <summary>
+        /// アプリケーションのポートに新しく接続する。1つの接続で送る要求は1つ。
+        /// </summary>
+        private void ConnectPalro(string strIP)
+        {
+            tcpcli = new TcpClient(strIP, targetportApp);
+            netStrm = tcpcli.GetStream();
+        }
+
+        /// <summary>
+        /// 要求を1つ送り、PALROが接続を閉じるまでに受け取った応答を返す
+        /// </summary>
+        private string RequestPalro(string strIP, string strRequest)
+        {
+            ConnectPalro(strIP);
+            netStrm.ReadTimeout = 10000;        // [ms]
+            byte[] data = Encoding.UTF8.GetBytes(strRequest);
+            netStrm.Write(data, 0, data.Length);
+            string strRcv = new StreamReader(netStrm, Encoding.UTF8).ReadToEnd();
+            netStrm.Close();
+            tcpcli.Close();
+            return strRcv;
+        }
+
+        /// <summary>
+        /// PALROへ送る。保存のときは編集した内容とショートレク、取り消しのときは読み込んだ内容。
+        /// 送るのは1度だけ。PALROが無い、データが使えない、アカデミックシリーズのときは送らない。
+        /// </summary>
+        private void SendToPalro(bool bIsModified)
+        {
+            if (bDataSend || 0 == tgtip.Length || bIsErrorData || bIsAccademic)
+            {
+                return;
+            }
+            bDataSend = true;
+            try
+            {
+                if (bIsModified && m_bIsEnableShortRec)
+                {
+                    ConnectPalro(tgtip);
+                    SendShortRecInfo();
+                    netStrm.Close();
+                    tcpcli.Close();
+                }
+                ConnectPalro(tgtip);
+                SendbackData(bIsModified);
+            }
+            catch (Exception E)
+            {
+                Console.WriteLine("SendToPalro. Exception=[{0}]", E.Message);
+            }
+        }
+
+        /// <summary>
+        /// 「保存して終了」の画像。押すと lblSend_MouseClick で保存して終了する。
+        /// </summary>
+        private void lblCancel_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// 保存せずに閉じるときは、読み込んだ内容をPALROへ送り返す
+        /// </summary>
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            m_bEndFlag = true;
+            SendToPalro(false);
+        }
+
+        /// <summary>
+        /// PALROとの接続を保つため、数秒ごとに KEEPALIVE を送る。PALROの応答が無くなったら
+        /// メッセージを表示して終了する。
+        /// </summary>
+        private void bgwKeepAlive_DoWork(object sender, DoWorkEventArgs e)
+        {
+            m_bEndFlag = false;
+            strErrString = "PALROとの接続が切れました。" + Environment.NewLine +
+                           "PALROの状態を確認してください。";
+            bool bLost = false;
+            try
+            {
+                tcpclilv = new TcpClient(tgtip, targetportApp);
+                netStrmlv = tcpclilv.GetStream();
+                netStrmlv.ReadTimeout = 10000;        // [ms]
+                byte[] data = Encoding.UTF8.GetBytes("KEEPALIVE");
+                byte[] rcvdata = new byte[1024];
+                while (!m_bEndFlag && !bLost)
+                {
+                    netStrmlv.Write(data, 0, data.Length);
+                    bLost = (0 == netStrmlv.Read(rcvdata, 0, rcvdata.Length));
+                    for (int i = 0; i < 30 && !m_bEndFlag; i++)
+                    {
+                        Thread.Sleep(100);
+                    }
+                }
+            }
+            catch (Exception E)
+            {
+                bLost = true;
+                Console.WriteLine("bgwKeepAlive_DoWork. Exception=[{0}]", E.Message);
+            }
+            tcpclilv?.Close();
+            if (bLost && !m_bEndFlag)
+            {
+                Invoke(new ShowErrDialogDelegate(ShowErrDialog), strErrString);
+                Invoke(new CloseMainFormDelegate(Close));
+            }
+        }
+
+        private void ShowErrDialog(string strErrMsg)
+        {
+            MessageBox.Show(this, strErrMsg, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        private void lblToday_MouseClick(object sender, MouseEventArgs e)
+        {
+            if (e.Button != System.Windows.Forms.MouseButtons.Left)
+            {
+                return;
+            }
+            // 今週(dispWeek 1)の今日の行に戻る
+            dispWeek = 1;
+            selidx = ((int)DateTime.Now.DayOfWeek + 6) % 7;
+            update_dgvMainList();
+        }
+
+        private void DrawTitle1(string strAppkind)
+        {
+            DrawTitle(strAppkind, new string[] { "ダンス", "体操" }, new Label[] { lblDance01, lblExercise01 });
+        }
+
+        private void DrawTitle2(string strAppkind)
+        {
+            DrawTitle(strAppkind, new string[] { "クイズ", "落語" }, new Label[] { lblQuiz02, lblRakugo02 });
+        }
+
+        private void DrawTitle3(string strAppkind)
+        {
+            DrawTitle(strAppkind, new string[] { "ゲーム", "ダンス", "体操" }, new Label[] { lblGame03, lblDance03, lblExercise03 });
+        }
+
+        /// <summary>
+        /// 枠のタイトル画像のうち、その種類のものだけを表示する。枠に無い種類のときは変えない。
+        /// </summary>
+        private static void DrawTitle(string strAppkind, string[] arrKind, Label[] arrLbl)
+        {
+            if (0 > Array.IndexOf(arrKind, strAppkind))
+            {
+                return;
+            }
+            for (int i = 0; i < arrKind.Length; i++)
+            {
+                arrLbl[i].Visible = (arrKind[i] == strAppkind);
+            }
+        }
+
+        private void lblDance_Click(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// ショートレクの3つのコンテンツを順に選ぶ。それぞれ今のコンテンツを選んだ状態で開く。
+        /// </summary>
+        private void btnSetShortRec_Click(object sender, EventArgs e)
+        {
+            for (int i = 0; i < m_ShortRecInfo.arsContents.Length; i++)
+            {
+                string strTitle = m_ShortRecInfo.arsContents[i];
+                m_ShortRecInfo.arsContents[i] = Form2.SelectContents(this, arrContents, Form5.CONTENTS_TYPE.CONTENTS_TYPE_SHORTREC,
+                                                                     (string)htAppkind[strTitle], strTitle, bEnableSelectDance);
+            }
+        }
+
+        private void picPrint_MouseClick(object sender, MouseEventArgs e)
+        {
+            if (e.Button != System.Windows.Forms.MouseButtons.Left || m_bPrint)
+            {
+                return;
+            }
+            m_bPrint = true;
+            try
+            {
+                // 画面に出ているカレンダーをそのまま写す
+                memoryImage = new Bitmap(ClientSize.Width, ClientSize.Height);
+                using (Graphics g = Graphics.FromImage(memoryImage))
+                {
+                    g.CopyFromScreen(PointToScreen(Point.Empty), Point.Empty, ClientSize);
+                }
+                using (PrintDocument pd = new PrintDocument())
+                using (PrintDialog dlg = new PrintDialog())
+                {
+                    pd.PrintPage += printDocument_PrintPage;
+                    dlg.Document = pd;
+                    if (DialogResult.OK == dlg.ShowDialog(this))
+                    {
+                        pd.Print();
+                    }
+                }
+            }
+            finally
+            {
+                m_bPrint = false;
+            }
+        }
+
+        /// <summary>
+        /// 写した画面を、縦横比を保って用紙の余白の内側に収まるように描く
+        /// </summary>
+        private void printDocument_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            float fScale = Math.Min((float)e.MarginBounds.Width / memoryImage.Width, (float)e.MarginBounds.Height / memoryImage.Height);
+            e.Graphics.DrawImage(memoryImage, e.MarginBounds.X, e.MarginBounds.Y, memoryImage.Width * fScale, memoryImage.Height * fScale);
         }
     }
 }

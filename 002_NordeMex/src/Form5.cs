@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using NordeMex.Properties;
-using PalroSelectorRec;
+using PalroSelector;
 
 
 namespace NordeMex
