@@ -44,10 +44,10 @@ namespace NordeMex.Tests
             using (var robot = new Robot(Data.Scenario(0, days)))
             {
                 robot.Answers["GET_MODEL"] = model;
-                Func<string> shown = UI.AnswerMessageBox("OK");
+                UI.Answer shown = UI.AnswerMessageBox("OK");
                 Form1 form = UI.Show();
                 UI.Until(() => form.IsDisposed);
-                Assert.Contains(message, shown());
+                Assert.Contains(message, shown.Text);
                 Assert.Equal(5, robot.Requests.Length);
             }
         }
@@ -90,19 +90,20 @@ namespace NordeMex.Tests
         public void LosingTheRobot_ShowsTheMessageAndCloses()
         {
             Form1 form;
-            Func<string> shown;
+            UI.Answer shown;
             using (new Robot())
             {
                 form = UI.Start();
                 shown = UI.AnswerMessageBox("OK");
             }
             UI.Until(() => form.IsDisposed, 30);
-            Assert.StartsWith("PALROとの接続が切れました。", shown());
+            Assert.StartsWith("PALROとの接続が切れました。", shown.Text);
         }
 
         [Theory]
         [InlineData("1.2.0", true)]
         [InlineData("1.1.0", false)]
+        [InlineData("1.0.9", false)]
         [InlineData(null, false)]
         public async Task VersionCheck_AsksOnlyForANewerVersionAndStopsTheStartOnYes(string published, bool stops)
         {
@@ -119,19 +120,15 @@ namespace NordeMex.Tests
                     context.Response.Close();
                 }, null);
             }
-            try
+            using (UI.Answer shown = UI.AnswerMessageBox("Yes"))
             {
-                Func<string> shown = stops ? UI.AnswerMessageBox("Yes") : () => null;
                 var form = new Form1();
                 Priv.Call(form, "Form1_Load", form, EventArgs.Empty);
                 var check = (Task<bool>)Priv.Call(form, "callback_CheckVersion");
                 UI.Until(() => check.IsCompleted);
-                Assert.Equal(stops, await check);
-                Assert.Equal(stops ? "新しいバージョン 1.2.0 が公開されています。終了して更新しますか？" : null, shown());
-            }
-            finally
-            {
                 server.Close();
+                Assert.Equal(stops, await check);
+                Assert.Equal(stops ? "新しいバージョン 1.2.0 が公開されています。終了して更新しますか？" : null, shown.Text);
             }
         }
     }

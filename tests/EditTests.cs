@@ -42,17 +42,22 @@ namespace NordeMex.Tests
             using (new Robot())
             {
                 Form1 form = UI.Start();
-                string chooser = null, editor = null;
+                string chooser = null, editor = null, reopened = null;
                 UI.WhenShown("Form2", dialog =>
                 {
                     UI.WhenShown("Form5", choose => (chooser = Choose(choose, category, title)) != null);
                     ((Button)dialog.Controls["btnSelect" + slot]).PerformClick();
                     editor = Priv.Get<Label>(dialog, "lblDate").Text + " " + Priv.Get<Label>(dialog, "lblEvent" + slot).Text + " " + Priv.Get<Label>(dialog, "lblDuration" + slot).Text;
+                    // the slot now has the new title's kind: the chooser opens there again
+                    UI.WhenShown("Form5", choose => (reopened = Choose(choose, null, null)) != null);
+                    ((Button)dialog.Controls["btnSelect" + slot]).PerformClick();
                     ((Button)dialog.Controls["btnOK"]).PerformClick();
                     return true;
                 });
                 Priv.Click(form, "lblModRecord2");   // Tuesday's edit button
                 Assert.Equal(offered + " / " + row, chooser);
+                string[] opened = offered.Split(new[] { " / " }, System.StringSplitOptions.None);
+                Assert.Equal($"{opened[0]} / {category ?? opened[1]} / {title} / {row}", reopened);
                 Assert.Equal($"{Data.FirstMonday.AddDays(8):M月d日} {title} {row.Split('|')[2]}", editor);
                 Assert.Equal(title + "|" + entry, Slot((ScenarioEntry)form.arrScenario[8], slot, "strTitle", "strAppkind", "strHabitter", "strTitlespk"));
                 Assert.Equal(title, Priv.Get<Label>(form, "lblEvent2_" + slot).Text);

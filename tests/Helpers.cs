@@ -233,7 +233,7 @@ namespace NordeMex.Tests
         /// runs act on it until act returns true. A form still open after 20 seconds is closed, so that a
         /// failing test ends instead of waiting on its dialog.
         /// </summary>
-        public static void WhenShown(string formClass, Func<Form, bool> act)
+        public static System.Windows.Forms.Timer WhenShown(string formClass, Func<Form, bool> act)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             DateTime? seen = null;
@@ -247,19 +247,32 @@ namespace NordeMex.Tests
                 else if (!act(form)) timer.Start();
             };
             timer.Start();
+            return timer;
         }
 
-        /// <summary>Answers the next message box with the button of that text; keeps its message.</summary>
-        public static Func<string> AnswerMessageBox(string button)
+        /// <summary>The message of the message box that was answered, if one was shown; disposing stops the watch.</summary>
+        public sealed class Answer : IDisposable
         {
-            string text = null;
-            WhenShown("MessageBoxForm", box =>
+            public string Text;
+            public System.Windows.Forms.Timer Watch;
+
+            public void Dispose()
             {
-                text = Priv.Get<string>(box, "msgbox_text");
+                Watch.Dispose();
+            }
+        }
+
+        /// <summary>Answers the next message box with the button of that text.</summary>
+        public static Answer AnswerMessageBox(string button)
+        {
+            var answer = new Answer();
+            answer.Watch = WhenShown("MessageBoxForm", box =>
+            {
+                answer.Text = Priv.Get<string>(box, "msgbox_text");
                 All(box).OfType<Button>().First(b => b.Text == button).PerformClick();
                 return true;
             });
-            return () => text;
+            return answer;
         }
 
         public static IEnumerable<Control> All(Control parent)

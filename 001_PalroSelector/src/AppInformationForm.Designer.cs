@@ -67,13 +67,14 @@ namespace PalroSelector
             // AppInformationForm
             //
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            // Mono は FormBorderStyle を変えるとき ClientSize ではなく Size を保つので、先に設定する
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.ClientSize = new System.Drawing.Size(480, 457);
             this.ControlBox = false;
             this.Controls.Add(this.lblOSSDescription);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.txtOSSLicense);
             this.Controls.Add(this.lblOSSLicense);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MaximumSize = new System.Drawing.Size(500, 500);
             this.MinimizeBox = false;

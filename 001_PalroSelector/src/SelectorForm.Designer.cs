@@ -131,6 +131,8 @@ namespace PalroSelector
             this.AcceptButton = this.btnOK;
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.CancelButton = this.btnCancel;
+            // Mono は FormBorderStyle を変えるとき ClientSize ではなく Size を保つので、先に設定する
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.ClientSize = new System.Drawing.Size(439, 336);
             this.ControlBox = false;
             this.Controls.Add(this.lnkLicense);
@@ -140,7 +142,6 @@ namespace PalroSelector
             this.Controls.Add(this.lvSelectTarget);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label1);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "SelectorForm";

@@ -1178,11 +1178,19 @@ namespace NordeMex
             m_bPrint = true;
             try
             {
-                // 画面に出ているカレンダーをそのまま写す
+                // カレンダーの画面を写す。PrintWindow は Mono に無く、Mono の DrawToBitmap は子コントロールを
+                // 描かないので、背景を描いてから子コントロールを奥のものから順に DrawToBitmap で重ねる
                 memoryImage = new Bitmap(ClientSize.Width, ClientSize.Height);
                 using (Graphics g = Graphics.FromImage(memoryImage))
                 {
-                    g.CopyFromScreen(PointToScreen(Point.Empty), Point.Empty, ClientSize);
+                    OnPaintBackground(new PaintEventArgs(g, ClientRectangle));
+                }
+                for (int i = Controls.Count - 1; i >= 0; i--)
+                {
+                    if (Controls[i].Visible)
+                    {
+                        Controls[i].DrawToBitmap(memoryImage, Controls[i].Bounds);
+                    }
                 }
                 using (PrintDocument pd = new PrintDocument())
                 using (PrintDialog dlg = new PrintDialog())
