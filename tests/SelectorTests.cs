@@ -1,11 +1,16 @@
+using System.ComponentModel;
 using System.Linq;
+using System.Net;
+using System.Net.NetworkInformation;
+using System.Net.Sockets;
+using System.Text;
 using System.Windows.Forms;
 using PalroSelector;
 using Xunit;
 
 namespace NordeMex.Tests
 {
-    /// <summary>The library's selector: find a robot, launch the editor on it, hand it to the program.</summary>
+    /// <summary>The library's selector: find a robot, launch the editor on it, hand it to the program; and the program's own Form3.</summary>
     public class SelectorTests
     {
         static PalroSelector.PalroSelector Selector(SelectedPalroCallback callback)
@@ -101,6 +106,38 @@ namespace NordeMex.Tests
                 Assert.Equal("PALROを見つけられませんでした。", status);
                 Assert.Contains("System.Resources.Extensions", licence);
                 Assert.Contains("The MIT License (MIT)", licence);
+            }
+        }
+
+        [Fact]
+        public void Form3_TimerFiringDuringTheLaunch_ShowsTheTimeout()
+        {
+            using (new Robot())
+            {
+                Form1 form = UI.Start();
+                using (var dialog = new Form3 { Owner = form })
+                {
+                    var worker = Priv.Get<BackgroundWorker>(dialog, "backgroundWorker1");
+                    worker.RunWorkerAsync();
+                    Priv.Call(dialog, "timer1_Tick", null, null);   // the 30 s timer, while the worker still loads
+                    UI.Until(() => !Priv.Get<Label>(dialog, "label1").Text.StartsWith("PALRO"));
+                    Assert.Equal("タイムアウトしました。", Priv.Get<Label>(dialog, "label1").Text);
+                }
+                UI.Close(form);
+            }
+        }
+
+        [Fact]
+        public void Form3_ReadyAcknowledgement_LeavesItsPortFree()
+        {
+            using (var robot = new UdpClient(new IPEndPoint(IPAddress.Loopback, Form1.targetportApp)))
+            using (var dialog = new Form3())
+            {
+                robot.Client.ReceiveTimeout = 3000;
+                IPEndPoint from = null;
+                Priv.Call(dialog, "udp_AckReadyCtrP", "127.0.0.1");
+                Assert.Equal("ACK READY CTRP", Encoding.UTF8.GetString(robot.Receive(ref from)));
+                Assert.DoesNotContain(IPGlobalProperties.GetIPGlobalProperties().GetActiveUdpListeners(), local => local.Port == Form1.selfport);
             }
         }
     }

@@ -574,6 +574,7 @@ namespace NordeMex
                 newKind2 = (string)htAppkind[item_new.strTitle2];
                 newKind3 = (string)htAppkind[item_new.strTitle3];
             }
+            dlg.Dispose();
             // The grid and title art are redrawn even when the dialog was cancelled. In that case
             // the kinds passed in are empty strings.
             update_dgvMainList();
@@ -839,6 +840,8 @@ namespace NordeMex
                 // scrolling is turned on so that every row stays reachable.
                 if (screenHeight < this.Size.Height)
                 {
+                    // 最小サイズ(1030x723)のままだと、画面より小さくできない
+                    this.MinimumSize = Size.Empty;
                     this.Height = screenHeight;
                     this.Width = screenWidth;
                     this.AutoScroll = true;

@@ -35,8 +35,11 @@ namespace NordeMex
         {
             // PALROと交信
             ((Form1)Owner).SetupData();
+            // タイムアウト(timer1)で中止を求められたら、残りをせずに中止として返す
+            if (backgroundWorker1.CancellationPending) { e.Cancel = true; return; }
             ((Form1)Owner).update_dgvMainList();
             System.Threading.Thread.Sleep(1000);
+            e.Cancel = backgroundWorker1.CancellationPending;
         }
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -183,10 +186,12 @@ namespace NordeMex
             Byte[] senddata = Encoding.UTF8.GetBytes("ACK READY CTRP");
             try
             {
-                UdpClient clisv = new UdpClient(Form1.selfport);
-                clisv.DontFragment = true;
-                IPEndPoint ep = new IPEndPoint(IPAddress.Parse(targetIP), Form1.targetportApp);
-                clisv.Send(senddata, senddata.Length, ep);
+                using (UdpClient clisv = new UdpClient(Form1.selfport))
+                {
+                    clisv.DontFragment = true;
+                    IPEndPoint ep = new IPEndPoint(IPAddress.Parse(targetIP), Form1.targetportApp);
+                    clisv.Send(senddata, senddata.Length, ep);
+                }
             }
             catch (Exception unk)
             {
@@ -226,14 +231,20 @@ namespace NordeMex
                     brcle.Send(senddata, senddata.Length, IPAddress.Broadcast.ToString(), Form1.targetport);
                     thread.Join();
                     // The socket is closed each pass because the next address binds a new socket
-                    // to the same port number.
+                    // to the same port number. Close also disposes Client and clears it, so Client
+                    // is disposed first.
                     brcle.Client.Disconnect(true);
-                    brcle.Close();
                     brcle.Client.Dispose();
+                    brcle.Close();
                 }
                 catch (Exception unk)
                 {
                     Console.WriteLine(unk.Message);
+                }
+                finally
+                {
+                    // 送信や切断が失敗しても、次の探索がポートを使えるように閉じる
+                    brcle.Close();
                 }
             }
   

@@ -251,6 +251,8 @@ namespace NordeMex
             if (this.screenHeight < this.Size.Height)
             {
                 //ウィンドウを拡大状態にセットする
+                // 最小サイズ(1030x723)のままだと、画面より小さくできない
+                this.MinimumSize = Size.Empty;
                 this.Height = this.screenHeight;
                 this.Width = this.screenWidth;
                 this.AutoScroll = true;
