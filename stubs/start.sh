@@ -10,7 +10,7 @@ set -eu
 top=$(cd "$(dirname "$0")/.." && pwd)
 data=${PALRO_DATA:-$HOME/.palro-standin}
 port=${VERSION_PORT:-8765}
-dotnet build "$top/002_NordeMex/NordeMex.csproj" -c Release -nologo -v q
+dotnet build "$top/NordeMex/NordeMex.csproj" -c Release -nologo -v q
 dotnet build "$top/stubs/RobotStandIn/RobotStandIn.csproj" -c Release -nologo -v q
 bash "$top/stubs/printer.sh"
 mkdir -p "$data"
@@ -23,7 +23,7 @@ pids+=($!)
 python3 -m http.server "$port" --bind 127.0.0.1 --directory "$top/stubs/update" >/dev/null 2>&1 &
 pids+=($!)
 
-exe=$top/002_NordeMex/bin/Release/net48
+exe=$top/NordeMex/bin/Release/net48
 sed -i -e "s#<value>255.255.255.255</value>#<value>127.0.0.1</value>#" \
        -e "s#<value>[^<]*version.txt</value>#<value>http://127.0.0.1:$port/version.txt</value>#" "$exe/NordeMex.exe.config"
 if [ -n "${DISPLAY:-}" ]; then
