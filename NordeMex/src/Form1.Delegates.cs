@@ -14,7 +14,7 @@ namespace NordeMex
         /// Mirrors MessageBox.Show arguments.
         /// </summary>
         public delegate void ShowErrDialogDelegate2(
-            string testrErrMsgxt,
+            string text,
             string caption,
             MessageBoxButtons buttons,
             MessageBoxIcon icon);

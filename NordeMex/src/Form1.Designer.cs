@@ -8,7 +8,7 @@ namespace NordeMex
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager c = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.btnPrevWeek = new System.Windows.Forms.Button();
             this.btnNextWeek = new System.Windows.Forms.Button();
             this.lblSun = new System.Windows.Forms.Label();
@@ -1518,7 +1518,7 @@ namespace NordeMex
             this.Controls.Add(this.lblBGL1);
             this.DoubleBuffered = true;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            this.Icon = (System.Drawing.Icon)(c.GetObject("$this.Icon"));
+            this.Icon = (System.Drawing.Icon)(resources.GetObject("$this.Icon"));
             this.MaximizeBox = false;
             this.MaximumSize = new System.Drawing.Size(1030, 723);
             this.MinimumSize = new System.Drawing.Size(1030, 723);

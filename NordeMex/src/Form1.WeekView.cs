@@ -20,15 +20,15 @@ namespace NordeMex
 			// column 3 selected gives 2 * 7 + 3 = 17. selidx is a column in the displayed week,
 			// not an absolute day.
 			var scenarioEntry = (ScenarioEntry)this.arrScenario[this.dispWeek * 7 + this.selidx];
-			var label = new Label[]
+			var arrLbl1 = new Label[]
 			{
 				this.lblEvent1_1, this.lblEvent2_1, this.lblEvent3_1, this.lblEvent4_1, this.lblEvent5_1, this.lblEvent6_1, this.lblEvent7_1
 			};
-			var label2 = new Label[]
+			var arrLbl2 = new Label[]
 			{
 				this.lblEvent1_2, this.lblEvent2_2, this.lblEvent3_2, this.lblEvent4_2, this.lblEvent5_2, this.lblEvent6_2, this.lblEvent7_2
 			};
-			var label3 = new Label[]
+			var arrLbl3 = new Label[]
 			{
 				this.lblEvent1_3, this.lblEvent2_3, this.lblEvent3_3, this.lblEvent4_3, this.lblEvent5_3, this.lblEvent6_3, this.lblEvent7_3
 			};
@@ -36,10 +36,10 @@ namespace NordeMex
 			// 3 take the copied programs.
 			if (!scenarioEntry.bSpecialDay1)
 			{
-				label[this.selidx].Text = this.clip.strTitle1;
+				arrLbl1[this.selidx].Text = this.clip.strTitle1;
 			}
-			label2[this.selidx].Text = this.clip.strTitle2;
-			label3[this.selidx].Text = this.clip.strTitle3;
+			arrLbl2[this.selidx].Text = this.clip.strTitle2;
+			arrLbl3[this.selidx].Text = this.clip.strTitle3;
 			// This follows the same rule as the label update above, so the grid and the stored
 			// entry stay in step for slot 1.
 			if (!scenarioEntry.bSpecialDay1)
@@ -92,27 +92,27 @@ namespace NordeMex
 					// the array length, not dispWeek alone, decides whether navigation is
 					// possible.
 					this.update_dgvMainListClear();
-					var label = new Label[]
+					var arrLblDate = new Label[]
 					{
 						this.lblDate1, this.lblDate2, this.lblDate3, this.lblDate4, this.lblDate5, this.lblDate6, this.lblDate7
 					};
-					var label2 = new Label[]
+					var arrLbl1 = new Label[]
 					{
 						this.lblEvent1_1, this.lblEvent2_1, this.lblEvent3_1, this.lblEvent4_1, this.lblEvent5_1, this.lblEvent6_1, this.lblEvent7_1
 					};
-					var label3 = new Label[]
+					var arrLbl2 = new Label[]
 					{
 						this.lblEvent1_2, this.lblEvent2_2, this.lblEvent3_2, this.lblEvent4_2, this.lblEvent5_2, this.lblEvent6_2, this.lblEvent7_2
 					};
-					var label4 = new Label[]
+					var arrLbl3 = new Label[]
 					{
 						this.lblEvent1_3, this.lblEvent2_3, this.lblEvent3_3, this.lblEvent4_3, this.lblEvent5_3, this.lblEvent6_3, this.lblEvent7_3
 					};
-					var label5 = new Label[]
+					var arrLblMonth = new Label[]
 					{
 						this.lblMonth1, this.lblMonth2, this.lblMonth3, this.lblMonth4, this.lblMonth5, this.lblMonth6, this.lblMonth7
 					};
-					var label6 = new Label[]
+					var arrLblMonthm = new Label[]
 					{
 						this.lblMonth1m, this.lblMonth2m, this.lblMonth3m, this.lblMonth4m, this.lblMonth5m, this.lblMonth6m, this.lblMonth7m
 					};
@@ -151,18 +151,18 @@ namespace NordeMex
 							// The trailing space makes "d " a custom format, which gives the day
 							// number without a leading zero. A lone "d" would be the standard
 							// short-date pattern instead.
-							label[num % 7].Text = dateTime.ToString("d ");
-							label2[num % 7].Text = scenarioEntry.strTitle1;
-							label3[num % 7].Text = scenarioEntry.strTitle2;
-							label4[num % 7].Text = scenarioEntry.strTitle3;
+							arrLblDate[num % 7].Text = dateTime.ToString("d ");
+							arrLbl1[num % 7].Text = scenarioEntry.strTitle1;
+							arrLbl2[num % 7].Text = scenarioEntry.strTitle2;
+							arrLbl3[num % 7].Text = scenarioEntry.strTitle3;
 							// The month name appears on the first column of the week and on any
 							// day that is the 1st, so every row shows which month it starts in.
 							if (num % 7 == 0 || dateTime.Day == 1)
 							{
-								label5[num % 7].Visible = true;
+								arrLblMonth[num % 7].Visible = true;
 								// strMonth is indexed from zero, so month 1 maps to strMonth[0].
-								label5[num % 7].Text = this.strMonth[dateTime.Month - 1];
-								label6[num % 7].Visible = true;
+								arrLblMonth[num % 7].Text = this.strMonth[dateTime.Month - 1];
+								arrLblMonthm[num % 7].Visible = true;
 								// lblMonthKara is shown only when a new month begins after the
 								// first column, that is, partway through the displayed week.
 								if (num % 7 != 0 && dateTime.Day == 1)
@@ -174,9 +174,9 @@ namespace NordeMex
 							{
 								// The month labels are reset here as well because the cleared
 								// state must hold for every non-month column on each redraw.
-								label5[num % 7].Visible = false;
-								label5[num % 7].Text = "";
-								label6[num % 7].Visible = false;
+								arrLblMonth[num % 7].Visible = false;
+								arrLblMonth[num % 7].Text = "";
+								arrLblMonthm[num % 7].Visible = false;
 							}
 							num++;
 						}
@@ -206,39 +206,39 @@ namespace NordeMex
 				}
 				else
 				{
-					var label = new Label[]
+					var arrLblDate = new Label[]
 					{
 						this.lblDate1, this.lblDate2, this.lblDate3, this.lblDate4, this.lblDate5, this.lblDate6, this.lblDate7
 					};
-					var label2 = new Label[]
+					var arrLbl1 = new Label[]
 					{
 						this.lblEvent1_1, this.lblEvent2_1, this.lblEvent3_1, this.lblEvent4_1, this.lblEvent5_1, this.lblEvent6_1, this.lblEvent7_1
 					};
-					var label3 = new Label[]
+					var arrLbl2 = new Label[]
 					{
 						this.lblEvent1_2, this.lblEvent2_2, this.lblEvent3_2, this.lblEvent4_2, this.lblEvent5_2, this.lblEvent6_2, this.lblEvent7_2
 					};
-					var label4 = new Label[]
+					var arrLbl3 = new Label[]
 					{
 						this.lblEvent1_3, this.lblEvent2_3, this.lblEvent3_3, this.lblEvent4_3, this.lblEvent5_3, this.lblEvent6_3, this.lblEvent7_3
 					};
-					var label5 = new Label[]
+					var arrLblMonth = new Label[]
 					{
 						this.lblMonth1, this.lblMonth2, this.lblMonth3, this.lblMonth4, this.lblMonth5, this.lblMonth6, this.lblMonth7
 					};
-					var label6 = new Label[]
+					var arrLblMonthm = new Label[]
 					{
 						this.lblMonth1m, this.lblMonth2m, this.lblMonth3m, this.lblMonth4m, this.lblMonth5m, this.lblMonth6m, this.lblMonth7m
 					};
 					for (var i = 0; i < 7; i++)
 					{
-						label[i].Text = "";
-						label2[i].Text = "";
-						label3[i].Text = "";
-						label4[i].Text = "";
-						label5[i].Visible = false;
-						label5[i].Text = "";
-						label6[i].Visible = false;
+						arrLblDate[i].Text = "";
+						arrLbl1[i].Text = "";
+						arrLbl2[i].Text = "";
+						arrLbl3[i].Text = "";
+						arrLblMonth[i].Visible = false;
+						arrLblMonth[i].Text = "";
+						arrLblMonthm[i].Visible = false;
 					}
 					// Hidden here so it shows only when the current week's loop finds a mid-week
 					// 1st.
@@ -754,53 +754,53 @@ namespace NordeMex
 			this.ResumeLayout(false);
 			// The titles are read back from the event labels, so they reflect whatever
 			// update_dgvMainList or a paste last wrote, not arrScenario directly.
-			var text = "";
+			var strTitle1 = "";
 			bool flag = this.selidx == 0;
 			if (flag)
 			{
-				text = this.lblEvent1_1.Text;
+				strTitle1 = this.lblEvent1_1.Text;
 			}
 			else
 			{
 				bool flag2 = this.selidx == 1;
 				if (flag2)
 				{
-					text = this.lblEvent2_1.Text;
+					strTitle1 = this.lblEvent2_1.Text;
 				}
 				else
 				{
 					bool flag3 = this.selidx == 2;
 					if (flag3)
 					{
-						text = this.lblEvent3_1.Text;
+						strTitle1 = this.lblEvent3_1.Text;
 					}
 					else
 					{
 						bool flag4 = this.selidx == 3;
 						if (flag4)
 						{
-							text = this.lblEvent4_1.Text;
+							strTitle1 = this.lblEvent4_1.Text;
 						}
 						else
 						{
 							bool flag5 = this.selidx == 4;
 							if (flag5)
 							{
-								text = this.lblEvent5_1.Text;
+								strTitle1 = this.lblEvent5_1.Text;
 							}
 							else
 							{
 								bool flag6 = this.selidx == 5;
 								if (flag6)
 								{
-									text = this.lblEvent6_1.Text;
+									strTitle1 = this.lblEvent6_1.Text;
 								}
 								else
 								{
 									bool flag7 = this.selidx == 6;
 									if (flag7)
 									{
-										text = this.lblEvent7_1.Text;
+										strTitle1 = this.lblEvent7_1.Text;
 									}
 								}
 							}
@@ -810,57 +810,57 @@ namespace NordeMex
 			}
 			// The app kind is looked up by the title text of slot 1, so a title with no entry in
 			// htAppkind yields whatever the table returns for an unknown key.
-			var strAppkind = (string)this.htAppkind[text];
-			this.DrawTitle1(strAppkind);
+			var strAppkind1 = (string)this.htAppkind[strTitle1];
+			this.DrawTitle1(strAppkind1);
 			// Slot 2 repeats the slot 1 steps: read the title from the label, look up its app
 			// kind, then draw it.
-			var text2 = "";
+			var strTitle2 = "";
 			bool flag8 = this.selidx == 0;
 			if (flag8)
 			{
-				text2 = this.lblEvent1_2.Text;
+				strTitle2 = this.lblEvent1_2.Text;
 			}
 			else
 			{
 				bool flag9 = this.selidx == 1;
 				if (flag9)
 				{
-					text2 = this.lblEvent2_2.Text;
+					strTitle2 = this.lblEvent2_2.Text;
 				}
 				else
 				{
 					bool flag10 = this.selidx == 2;
 					if (flag10)
 					{
-						text2 = this.lblEvent3_2.Text;
+						strTitle2 = this.lblEvent3_2.Text;
 					}
 					else
 					{
 						bool flag11 = this.selidx == 3;
 						if (flag11)
 						{
-							text2 = this.lblEvent4_2.Text;
+							strTitle2 = this.lblEvent4_2.Text;
 						}
 						else
 						{
 							bool flag12 = this.selidx == 4;
 							if (flag12)
 							{
-								text2 = this.lblEvent5_2.Text;
+								strTitle2 = this.lblEvent5_2.Text;
 							}
 							else
 							{
 								bool flag13 = this.selidx == 5;
 								if (flag13)
 								{
-									text2 = this.lblEvent6_2.Text;
+									strTitle2 = this.lblEvent6_2.Text;
 								}
 								else
 								{
 									bool flag14 = this.selidx == 6;
 									if (flag14)
 									{
-										text2 = this.lblEvent7_2.Text;
+										strTitle2 = this.lblEvent7_2.Text;
 									}
 								}
 							}
@@ -868,56 +868,56 @@ namespace NordeMex
 					}
 				}
 			}
-			var strAppkind2 = (string)this.htAppkind[text2];
+			var strAppkind2 = (string)this.htAppkind[strTitle2];
 			this.DrawTitle2(strAppkind2);
 			// Slot 3 follows the same pattern as slots 1 and 2.
-			var text3 = "";
+			var strTitle3 = "";
 			bool flag15 = this.selidx == 0;
 			if (flag15)
 			{
-				text3 = this.lblEvent1_3.Text;
+				strTitle3 = this.lblEvent1_3.Text;
 			}
 			else
 			{
 				bool flag16 = this.selidx == 1;
 				if (flag16)
 				{
-					text3 = this.lblEvent2_3.Text;
+					strTitle3 = this.lblEvent2_3.Text;
 				}
 				else
 				{
 					bool flag17 = this.selidx == 2;
 					if (flag17)
 					{
-						text3 = this.lblEvent3_3.Text;
+						strTitle3 = this.lblEvent3_3.Text;
 					}
 					else
 					{
 						bool flag18 = this.selidx == 3;
 						if (flag18)
 						{
-							text3 = this.lblEvent4_3.Text;
+							strTitle3 = this.lblEvent4_3.Text;
 						}
 						else
 						{
 							bool flag19 = this.selidx == 4;
 							if (flag19)
 							{
-								text3 = this.lblEvent5_3.Text;
+								strTitle3 = this.lblEvent5_3.Text;
 							}
 							else
 							{
 								bool flag20 = this.selidx == 5;
 								if (flag20)
 								{
-									text3 = this.lblEvent6_3.Text;
+									strTitle3 = this.lblEvent6_3.Text;
 								}
 								else
 								{
 									bool flag21 = this.selidx == 6;
 									if (flag21)
 									{
-										text3 = this.lblEvent7_3.Text;
+										strTitle3 = this.lblEvent7_3.Text;
 									}
 								}
 							}
@@ -925,7 +925,7 @@ namespace NordeMex
 					}
 				}
 			}
-			var strAppkind3 = (string)this.htAppkind[text3];
+			var strAppkind3 = (string)this.htAppkind[strTitle3];
 			this.DrawTitle3(strAppkind3);
 		}
 
