@@ -83,7 +83,7 @@ namespace NordeMex
 			{
 				if (this.InvokeRequired)
 				{
-					this.Invoke(new update_dgvMainListCallback(this.update_dgvMainList), new object[0]);
+					this.Invoke(new update_dgvMainListCallback(this.update_dgvMainList));
 				}
 				else if (this.dispWeek >= 0 && this.dispWeek <= 5)
 				{
@@ -120,9 +120,8 @@ namespace NordeMex
 					// 7 its column, so entry 17 falls in week 2, column 3. num is advanced in both
 					// branches so that this mapping holds for every entry.
 					var num = 0;
-					foreach (var obj in this.arrScenario)
+					foreach (ScenarioEntry scenarioEntry in this.arrScenario)
 					{
-						var scenarioEntry = (ScenarioEntry)obj;
 						// Entries outside the displayed week are not drawn. They only show whether
 						// a previous or next week exists.
 						if (num / 7 != this.dispWeek)
@@ -202,7 +201,7 @@ namespace NordeMex
 			{
 				if (this.InvokeRequired)
 				{
-					this.Invoke(new update_dgvMainListClearCallback(this.update_dgvMainListClear), new object[0]);
+					this.Invoke(new update_dgvMainListClearCallback(this.update_dgvMainListClear));
 				}
 				else
 				{
@@ -634,171 +633,155 @@ namespace NordeMex
 		{
 			this.SuspendLayout();
 			// Selected and unselected cells share the same text colours. Only the background of
-			// date, event and BGL cells changes, to color4 when selected and color3 otherwise.
-			var color = SystemColors.WindowText;
-			var color2 = color;
-			var white = Color.White;
-			var white2 = Color.White;
-			var white3 = Color.White;
-			var color3 = Color.FromArgb(byte.MaxValue, 254, 238);
-			var color4 = Color.FromArgb(byte.MaxValue, 200, 0);
-			var color5 = Color.FromArgb(157, 202, 70);
-			var color6 = Color.FromArgb(byte.MaxValue, 91, 0);
-			var color7 = Color.FromArgb(191, 20, 0);
-			var color8 = white;
-			var color9 = white2;
-			var color10 = white3;
-			var color11 = color5;
-			var color12 = color6;
-			var color13 = color7;
-			this.lblDate1.ForeColor = ((this.selidx == 0) ? color2 : color);
-			this.lblDate2.ForeColor = ((this.selidx == 1) ? color2 : color);
-			this.lblDate3.ForeColor = ((this.selidx == 2) ? color2 : color);
-			this.lblDate4.ForeColor = ((this.selidx == 3) ? color2 : color);
-			this.lblDate5.ForeColor = ((this.selidx == 4) ? color2 : color);
-			this.lblDate6.ForeColor = ((this.selidx == 5) ? color2 : color);
-			this.lblDate7.ForeColor = ((this.selidx == 6) ? color2 : color);
-			this.lblDate1.BackColor = ((this.selidx == 0) ? color4 : color3);
-			this.lblDate2.BackColor = ((this.selidx == 1) ? color4 : color3);
-			this.lblDate3.BackColor = ((this.selidx == 2) ? color4 : color3);
-			this.lblDate4.BackColor = ((this.selidx == 3) ? color4 : color3);
-			this.lblDate5.BackColor = ((this.selidx == 4) ? color4 : color3);
-			this.lblDate6.BackColor = ((this.selidx == 5) ? color4 : color3);
-			this.lblDate7.BackColor = ((this.selidx == 6) ? color4 : color3);
-			this.lblNichi1.ForeColor = ((this.selidx == 0) ? color2 : color);
-			this.lblNichi2.ForeColor = ((this.selidx == 1) ? color2 : color);
-			this.lblNichi3.ForeColor = ((this.selidx == 2) ? color2 : color);
-			this.lblNichi4.ForeColor = ((this.selidx == 3) ? color2 : color);
-			this.lblNichi5.ForeColor = ((this.selidx == 4) ? color2 : color);
-			this.lblNichi6.ForeColor = ((this.selidx == 5) ? color2 : color);
-			this.lblNichi7.ForeColor = ((this.selidx == 6) ? color2 : color);
-			this.lblNichi1.BackColor = ((this.selidx == 0) ? color4 : color3);
-			this.lblNichi2.BackColor = ((this.selidx == 1) ? color4 : color3);
-			this.lblNichi3.BackColor = ((this.selidx == 2) ? color4 : color3);
-			this.lblNichi4.BackColor = ((this.selidx == 3) ? color4 : color3);
-			this.lblNichi5.BackColor = ((this.selidx == 4) ? color4 : color3);
-			this.lblNichi6.BackColor = ((this.selidx == 5) ? color4 : color3);
-			this.lblNichi7.BackColor = ((this.selidx == 6) ? color4 : color3);
-			this.lblEvent1_1.ForeColor = ((this.selidx == 0) ? color2 : color);
-			this.lblEvent1_2.ForeColor = ((this.selidx == 0) ? color2 : color);
-			this.lblEvent1_3.ForeColor = ((this.selidx == 0) ? color2 : color);
-			this.lblEvent2_1.ForeColor = ((this.selidx == 1) ? color2 : color);
-			this.lblEvent2_2.ForeColor = ((this.selidx == 1) ? color2 : color);
-			this.lblEvent2_3.ForeColor = ((this.selidx == 1) ? color2 : color);
-			this.lblEvent3_1.ForeColor = ((this.selidx == 2) ? color2 : color);
-			this.lblEvent3_2.ForeColor = ((this.selidx == 2) ? color2 : color);
-			this.lblEvent3_3.ForeColor = ((this.selidx == 2) ? color2 : color);
-			this.lblEvent4_1.ForeColor = ((this.selidx == 3) ? color2 : color);
-			this.lblEvent4_2.ForeColor = ((this.selidx == 3) ? color2 : color);
-			this.lblEvent4_3.ForeColor = ((this.selidx == 3) ? color2 : color);
-			this.lblEvent5_1.ForeColor = ((this.selidx == 4) ? color2 : color);
-			this.lblEvent5_2.ForeColor = ((this.selidx == 4) ? color2 : color);
-			this.lblEvent5_3.ForeColor = ((this.selidx == 4) ? color2 : color);
-			this.lblEvent6_1.ForeColor = ((this.selidx == 5) ? color2 : color);
-			this.lblEvent6_2.ForeColor = ((this.selidx == 5) ? color2 : color);
-			this.lblEvent6_3.ForeColor = ((this.selidx == 5) ? color2 : color);
-			this.lblEvent7_1.ForeColor = ((this.selidx == 6) ? color2 : color);
-			this.lblEvent7_2.ForeColor = ((this.selidx == 6) ? color2 : color);
-			this.lblEvent7_3.ForeColor = ((this.selidx == 6) ? color2 : color);
-			this.lblEvent1_1.BackColor = ((this.selidx == 0) ? color4 : color3);
-			this.lblEvent1_2.BackColor = ((this.selidx == 0) ? color4 : color3);
-			this.lblEvent1_3.BackColor = ((this.selidx == 0) ? color4 : color3);
-			this.lblEvent2_1.BackColor = ((this.selidx == 1) ? color4 : color3);
-			this.lblEvent2_2.BackColor = ((this.selidx == 1) ? color4 : color3);
-			this.lblEvent2_3.BackColor = ((this.selidx == 1) ? color4 : color3);
-			this.lblEvent3_1.BackColor = ((this.selidx == 2) ? color4 : color3);
-			this.lblEvent3_2.BackColor = ((this.selidx == 2) ? color4 : color3);
-			this.lblEvent3_3.BackColor = ((this.selidx == 2) ? color4 : color3);
-			this.lblEvent4_1.BackColor = ((this.selidx == 3) ? color4 : color3);
-			this.lblEvent4_2.BackColor = ((this.selidx == 3) ? color4 : color3);
-			this.lblEvent4_3.BackColor = ((this.selidx == 3) ? color4 : color3);
-			this.lblEvent5_1.BackColor = ((this.selidx == 4) ? color4 : color3);
-			this.lblEvent5_2.BackColor = ((this.selidx == 4) ? color4 : color3);
-			this.lblEvent5_3.BackColor = ((this.selidx == 4) ? color4 : color3);
-			this.lblEvent6_1.BackColor = ((this.selidx == 5) ? color4 : color3);
-			this.lblEvent6_2.BackColor = ((this.selidx == 5) ? color4 : color3);
-			this.lblEvent6_3.BackColor = ((this.selidx == 5) ? color4 : color3);
-			this.lblEvent7_1.BackColor = ((this.selidx == 6) ? color4 : color3);
-			this.lblEvent7_2.BackColor = ((this.selidx == 6) ? color4 : color3);
-			this.lblEvent7_3.BackColor = ((this.selidx == 6) ? color4 : color3);
+			// date, event and BGL cells changes, to selectedBackColor when selected and backColor
+			// otherwise.
+			var textColor = SystemColors.WindowText;
+			var backColor = Color.FromArgb(255, 254, 238);
+			var selectedBackColor = Color.FromArgb(255, 200, 0);
+			var weekdayColor = Color.FromArgb(157, 202, 70);
+			var saturdayColor = Color.FromArgb(255, 91, 0);
+			var sundayColor = Color.FromArgb(191, 20, 0);
+			this.lblDate1.ForeColor = textColor;
+			this.lblDate2.ForeColor = textColor;
+			this.lblDate3.ForeColor = textColor;
+			this.lblDate4.ForeColor = textColor;
+			this.lblDate5.ForeColor = textColor;
+			this.lblDate6.ForeColor = textColor;
+			this.lblDate7.ForeColor = textColor;
+			this.lblDate1.BackColor = ((this.selidx == 0) ? selectedBackColor : backColor);
+			this.lblDate2.BackColor = ((this.selidx == 1) ? selectedBackColor : backColor);
+			this.lblDate3.BackColor = ((this.selidx == 2) ? selectedBackColor : backColor);
+			this.lblDate4.BackColor = ((this.selidx == 3) ? selectedBackColor : backColor);
+			this.lblDate5.BackColor = ((this.selidx == 4) ? selectedBackColor : backColor);
+			this.lblDate6.BackColor = ((this.selidx == 5) ? selectedBackColor : backColor);
+			this.lblDate7.BackColor = ((this.selidx == 6) ? selectedBackColor : backColor);
+			this.lblNichi1.ForeColor = textColor;
+			this.lblNichi2.ForeColor = textColor;
+			this.lblNichi3.ForeColor = textColor;
+			this.lblNichi4.ForeColor = textColor;
+			this.lblNichi5.ForeColor = textColor;
+			this.lblNichi6.ForeColor = textColor;
+			this.lblNichi7.ForeColor = textColor;
+			this.lblNichi1.BackColor = ((this.selidx == 0) ? selectedBackColor : backColor);
+			this.lblNichi2.BackColor = ((this.selidx == 1) ? selectedBackColor : backColor);
+			this.lblNichi3.BackColor = ((this.selidx == 2) ? selectedBackColor : backColor);
+			this.lblNichi4.BackColor = ((this.selidx == 3) ? selectedBackColor : backColor);
+			this.lblNichi5.BackColor = ((this.selidx == 4) ? selectedBackColor : backColor);
+			this.lblNichi6.BackColor = ((this.selidx == 5) ? selectedBackColor : backColor);
+			this.lblNichi7.BackColor = ((this.selidx == 6) ? selectedBackColor : backColor);
+			this.lblEvent1_1.ForeColor = textColor;
+			this.lblEvent1_2.ForeColor = textColor;
+			this.lblEvent1_3.ForeColor = textColor;
+			this.lblEvent2_1.ForeColor = textColor;
+			this.lblEvent2_2.ForeColor = textColor;
+			this.lblEvent2_3.ForeColor = textColor;
+			this.lblEvent3_1.ForeColor = textColor;
+			this.lblEvent3_2.ForeColor = textColor;
+			this.lblEvent3_3.ForeColor = textColor;
+			this.lblEvent4_1.ForeColor = textColor;
+			this.lblEvent4_2.ForeColor = textColor;
+			this.lblEvent4_3.ForeColor = textColor;
+			this.lblEvent5_1.ForeColor = textColor;
+			this.lblEvent5_2.ForeColor = textColor;
+			this.lblEvent5_3.ForeColor = textColor;
+			this.lblEvent6_1.ForeColor = textColor;
+			this.lblEvent6_2.ForeColor = textColor;
+			this.lblEvent6_3.ForeColor = textColor;
+			this.lblEvent7_1.ForeColor = textColor;
+			this.lblEvent7_2.ForeColor = textColor;
+			this.lblEvent7_3.ForeColor = textColor;
+			this.lblEvent1_1.BackColor = ((this.selidx == 0) ? selectedBackColor : backColor);
+			this.lblEvent1_2.BackColor = ((this.selidx == 0) ? selectedBackColor : backColor);
+			this.lblEvent1_3.BackColor = ((this.selidx == 0) ? selectedBackColor : backColor);
+			this.lblEvent2_1.BackColor = ((this.selidx == 1) ? selectedBackColor : backColor);
+			this.lblEvent2_2.BackColor = ((this.selidx == 1) ? selectedBackColor : backColor);
+			this.lblEvent2_3.BackColor = ((this.selidx == 1) ? selectedBackColor : backColor);
+			this.lblEvent3_1.BackColor = ((this.selidx == 2) ? selectedBackColor : backColor);
+			this.lblEvent3_2.BackColor = ((this.selidx == 2) ? selectedBackColor : backColor);
+			this.lblEvent3_3.BackColor = ((this.selidx == 2) ? selectedBackColor : backColor);
+			this.lblEvent4_1.BackColor = ((this.selidx == 3) ? selectedBackColor : backColor);
+			this.lblEvent4_2.BackColor = ((this.selidx == 3) ? selectedBackColor : backColor);
+			this.lblEvent4_3.BackColor = ((this.selidx == 3) ? selectedBackColor : backColor);
+			this.lblEvent5_1.BackColor = ((this.selidx == 4) ? selectedBackColor : backColor);
+			this.lblEvent5_2.BackColor = ((this.selidx == 4) ? selectedBackColor : backColor);
+			this.lblEvent5_3.BackColor = ((this.selidx == 4) ? selectedBackColor : backColor);
+			this.lblEvent6_1.BackColor = ((this.selidx == 5) ? selectedBackColor : backColor);
+			this.lblEvent6_2.BackColor = ((this.selidx == 5) ? selectedBackColor : backColor);
+			this.lblEvent6_3.BackColor = ((this.selidx == 5) ? selectedBackColor : backColor);
+			this.lblEvent7_1.BackColor = ((this.selidx == 6) ? selectedBackColor : backColor);
+			this.lblEvent7_2.BackColor = ((this.selidx == 6) ? selectedBackColor : backColor);
+			this.lblEvent7_3.BackColor = ((this.selidx == 6) ? selectedBackColor : backColor);
 			// The weekday headers keep their own colours whether or not they are selected: green
 			// for weekdays, with separate colours for Saturday and Sunday.
-			this.lblMon.ForeColor = ((this.selidx == 0) ? color8 : white);
-			this.lblTsu.ForeColor = ((this.selidx == 1) ? color8 : white);
-			this.lblWed.ForeColor = ((this.selidx == 2) ? color8 : white);
-			this.lblThu.ForeColor = ((this.selidx == 3) ? color8 : white);
-			this.lblFri.ForeColor = ((this.selidx == 4) ? color8 : white);
-			this.lblSat.ForeColor = ((this.selidx == 5) ? color9 : white2);
-			this.lblSun.ForeColor = ((this.selidx == 6) ? color10 : white3);
-			this.lblMon.BackColor = ((this.selidx == 0) ? color11 : color5);
-			this.lblTsu.BackColor = ((this.selidx == 1) ? color11 : color5);
-			this.lblWed.BackColor = ((this.selidx == 2) ? color11 : color5);
-			this.lblThu.BackColor = ((this.selidx == 3) ? color11 : color5);
-			this.lblFri.BackColor = ((this.selidx == 4) ? color11 : color5);
-			this.lblSat.BackColor = ((this.selidx == 5) ? color12 : color6);
-			this.lblSun.BackColor = ((this.selidx == 6) ? color13 : color7);
-			this.lblBGL1.ForeColor = ((this.selidx == 0) ? color2 : color);
-			this.lblBGL2.ForeColor = ((this.selidx == 1) ? color2 : color);
-			this.lblBGL3.ForeColor = ((this.selidx == 2) ? color2 : color);
-			this.lblBGL4.ForeColor = ((this.selidx == 3) ? color2 : color);
-			this.lblBGL5.ForeColor = ((this.selidx == 4) ? color2 : color);
-			this.lblBGL6.ForeColor = ((this.selidx == 5) ? color2 : color);
-			this.lblBGL7.ForeColor = ((this.selidx == 6) ? color2 : color);
-			this.lblBGL1.BackColor = ((this.selidx == 0) ? color4 : color3);
-			this.lblBGL2.BackColor = ((this.selidx == 1) ? color4 : color3);
-			this.lblBGL3.BackColor = ((this.selidx == 2) ? color4 : color3);
-			this.lblBGL4.BackColor = ((this.selidx == 3) ? color4 : color3);
-			this.lblBGL5.BackColor = ((this.selidx == 4) ? color4 : color3);
-			this.lblBGL6.BackColor = ((this.selidx == 5) ? color4 : color3);
-			this.lblBGL7.BackColor = ((this.selidx == 6) ? color4 : color3);
+			this.lblMon.ForeColor = Color.White;
+			this.lblTsu.ForeColor = Color.White;
+			this.lblWed.ForeColor = Color.White;
+			this.lblThu.ForeColor = Color.White;
+			this.lblFri.ForeColor = Color.White;
+			this.lblSat.ForeColor = Color.White;
+			this.lblSun.ForeColor = Color.White;
+			this.lblMon.BackColor = weekdayColor;
+			this.lblTsu.BackColor = weekdayColor;
+			this.lblWed.BackColor = weekdayColor;
+			this.lblThu.BackColor = weekdayColor;
+			this.lblFri.BackColor = weekdayColor;
+			this.lblSat.BackColor = saturdayColor;
+			this.lblSun.BackColor = sundayColor;
+			this.lblBGL1.ForeColor = textColor;
+			this.lblBGL2.ForeColor = textColor;
+			this.lblBGL3.ForeColor = textColor;
+			this.lblBGL4.ForeColor = textColor;
+			this.lblBGL5.ForeColor = textColor;
+			this.lblBGL6.ForeColor = textColor;
+			this.lblBGL7.ForeColor = textColor;
+			this.lblBGL1.BackColor = ((this.selidx == 0) ? selectedBackColor : backColor);
+			this.lblBGL2.BackColor = ((this.selidx == 1) ? selectedBackColor : backColor);
+			this.lblBGL3.BackColor = ((this.selidx == 2) ? selectedBackColor : backColor);
+			this.lblBGL4.BackColor = ((this.selidx == 3) ? selectedBackColor : backColor);
+			this.lblBGL5.BackColor = ((this.selidx == 4) ? selectedBackColor : backColor);
+			this.lblBGL6.BackColor = ((this.selidx == 5) ? selectedBackColor : backColor);
+			this.lblBGL7.BackColor = ((this.selidx == 6) ? selectedBackColor : backColor);
 			this.ResumeLayout(false);
 			// The titles are read back from the event labels, so they reflect whatever
 			// update_dgvMainList or a paste last wrote, not arrScenario directly.
 			var strTitle1 = "";
-			bool flag = this.selidx == 0;
-			if (flag)
+			if (this.selidx == 0)
 			{
 				strTitle1 = this.lblEvent1_1.Text;
 			}
 			else
 			{
-				bool flag2 = this.selidx == 1;
-				if (flag2)
+				if (this.selidx == 1)
 				{
 					strTitle1 = this.lblEvent2_1.Text;
 				}
 				else
 				{
-					bool flag3 = this.selidx == 2;
-					if (flag3)
+					if (this.selidx == 2)
 					{
 						strTitle1 = this.lblEvent3_1.Text;
 					}
 					else
 					{
-						bool flag4 = this.selidx == 3;
-						if (flag4)
+						if (this.selidx == 3)
 						{
 							strTitle1 = this.lblEvent4_1.Text;
 						}
 						else
 						{
-							bool flag5 = this.selidx == 4;
-							if (flag5)
+							if (this.selidx == 4)
 							{
 								strTitle1 = this.lblEvent5_1.Text;
 							}
 							else
 							{
-								bool flag6 = this.selidx == 5;
-								if (flag6)
+								if (this.selidx == 5)
 								{
 									strTitle1 = this.lblEvent6_1.Text;
 								}
 								else
 								{
-									bool flag7 = this.selidx == 6;
-									if (flag7)
+									if (this.selidx == 6)
 									{
 										strTitle1 = this.lblEvent7_1.Text;
 									}
@@ -815,50 +798,43 @@ namespace NordeMex
 			// Slot 2 repeats the slot 1 steps: read the title from the label, look up its app
 			// kind, then draw it.
 			var strTitle2 = "";
-			bool flag8 = this.selidx == 0;
-			if (flag8)
+			if (this.selidx == 0)
 			{
 				strTitle2 = this.lblEvent1_2.Text;
 			}
 			else
 			{
-				bool flag9 = this.selidx == 1;
-				if (flag9)
+				if (this.selidx == 1)
 				{
 					strTitle2 = this.lblEvent2_2.Text;
 				}
 				else
 				{
-					bool flag10 = this.selidx == 2;
-					if (flag10)
+					if (this.selidx == 2)
 					{
 						strTitle2 = this.lblEvent3_2.Text;
 					}
 					else
 					{
-						bool flag11 = this.selidx == 3;
-						if (flag11)
+						if (this.selidx == 3)
 						{
 							strTitle2 = this.lblEvent4_2.Text;
 						}
 						else
 						{
-							bool flag12 = this.selidx == 4;
-							if (flag12)
+							if (this.selidx == 4)
 							{
 								strTitle2 = this.lblEvent5_2.Text;
 							}
 							else
 							{
-								bool flag13 = this.selidx == 5;
-								if (flag13)
+								if (this.selidx == 5)
 								{
 									strTitle2 = this.lblEvent6_2.Text;
 								}
 								else
 								{
-									bool flag14 = this.selidx == 6;
-									if (flag14)
+									if (this.selidx == 6)
 									{
 										strTitle2 = this.lblEvent7_2.Text;
 									}
@@ -872,50 +848,43 @@ namespace NordeMex
 			this.DrawTitle2(strAppkind2);
 			// Slot 3 follows the same pattern as slots 1 and 2.
 			var strTitle3 = "";
-			bool flag15 = this.selidx == 0;
-			if (flag15)
+			if (this.selidx == 0)
 			{
 				strTitle3 = this.lblEvent1_3.Text;
 			}
 			else
 			{
-				bool flag16 = this.selidx == 1;
-				if (flag16)
+				if (this.selidx == 1)
 				{
 					strTitle3 = this.lblEvent2_3.Text;
 				}
 				else
 				{
-					bool flag17 = this.selidx == 2;
-					if (flag17)
+					if (this.selidx == 2)
 					{
 						strTitle3 = this.lblEvent3_3.Text;
 					}
 					else
 					{
-						bool flag18 = this.selidx == 3;
-						if (flag18)
+						if (this.selidx == 3)
 						{
 							strTitle3 = this.lblEvent4_3.Text;
 						}
 						else
 						{
-							bool flag19 = this.selidx == 4;
-							if (flag19)
+							if (this.selidx == 4)
 							{
 								strTitle3 = this.lblEvent5_3.Text;
 							}
 							else
 							{
-								bool flag20 = this.selidx == 5;
-								if (flag20)
+								if (this.selidx == 5)
 								{
 									strTitle3 = this.lblEvent6_3.Text;
 								}
 								else
 								{
-									bool flag21 = this.selidx == 6;
-									if (flag21)
+									if (this.selidx == 6)
 									{
 										strTitle3 = this.lblEvent7_3.Text;
 									}

@@ -243,7 +243,7 @@ namespace NordeMex
             bIsErrorData = false;
             bIsAccademic = false;
             bEnableSelectDance = false;
-            selidx = int.Parse((((int)DateTime.Now.DayOfWeek).ToString("d")));
+            selidx = (int)DateTime.Now.DayOfWeek;
             // DayOfWeek counts Sunday as 0. Shifting by 6 mod 7 makes Monday 0 and Sunday 6, which
             // matches the Monday-first column order. For example, Sunday (0) becomes 6 and Monday
             // (1) becomes 0.
@@ -615,8 +615,7 @@ namespace NordeMex
                             }
                             else
                             {
-                                ArrayList arrWks = new ArrayList();
-                                arrWks = dicSpecialday[strWk1];
+                                ArrayList arrWks = dicSpecialday[strWk1];
                                 arrWks.Add(strWk2);
                                 dicSpecialday[strWk1] = arrWks;
                             }
@@ -659,7 +658,7 @@ namespace NordeMex
                 }
 
                 DateTime dtNow = DateTime.Now;
-                int nDayOfWeekNow = int.Parse((((int)dtNow.DayOfWeek).ToString("d")));
+                int nDayOfWeekNow = (int)dtNow.DayOfWeek;
                 nDayOfWeekNow = (nDayOfWeekNow + 6) % 7;
                 // The range starts at the Monday one week before the current week. dtWeek_5End is
                 // 41 days later, the Sunday that closes a six-week span. For example, on a
@@ -699,7 +698,6 @@ namespace NordeMex
                             // title.
                             if (dicSpecialday.ContainsKey(strYMD))
                             {
-                                ArrayList arrWks = new ArrayList();
                                 strWk2 = (string)dicSpecialday[strYMD][0];
                                 item.strAppkind1 = (string)htAppkind[strWk2];
                                 item.strTitle1 = strWk2;
@@ -781,7 +779,7 @@ namespace NordeMex
                 tgtserial = Properties.Settings.Default.LastSeleltedSerialNo;
                 // The version string sent in the launch request is major.minor.build, which
                 // matches what the version label shows.
-                selector.SetApplicationPort(50072);
+                selector.SetApplicationPort(targetportApp);
                 selector.SetReadyMsg("レクカレンダーを準備しています。");
                 selector.SetDefaultPalro(LastSelectType.LastSerial, tgtserial);
                 selector.SetListIcon(NordeMex.Properties.Resources.listitem);                

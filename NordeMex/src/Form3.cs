@@ -443,7 +443,7 @@ namespace NordeMex
                     foreach (Object entry in Form1.arrip)
                     {
                         item = new ListViewItem();
-                        item.ImageIndex = (int)0;
+                        item.ImageIndex = 0;
                         //strPalroNameを表示
                         item.Text = ((PalroEntry)entry).strPalroName;
                         //SubItem下はHostname, IP, SerialNoの順
