@@ -263,7 +263,7 @@ namespace NordeMex
 			{
 				return;
 			}
-			this.btnPrevWeek_Click(this.selector, e);
+			this.btnPrevWeek_Click(sender, e);
 		}
 
 		private void btnPrevWeek_Click(object sender, EventArgs e)
@@ -309,7 +309,7 @@ namespace NordeMex
 			{
 				return;
 			}
-			this.btnNextWeek_Click(this.selector, e);
+			this.btnNextWeek_Click(sender, e);
 		}
 
 		private void btnNextWeek_Click(object sender, EventArgs e)
