@@ -231,10 +231,8 @@ namespace NordeMex
                     brcle.Send(senddata, senddata.Length, IPAddress.Broadcast.ToString(), Form1.targetport);
                     thread.Join();
                     // The socket is closed each pass because the next address binds a new socket
-                    // to the same port number. Close (in finally) also disposes Client and clears
-                    // it, so Client is disposed first.
+                    // to the same port number. Close (in finally) also disposes Client.
                     brcle.Client.Disconnect(true);
-                    brcle.Client.Dispose();
                 }
                 catch (Exception unk)
                 {
